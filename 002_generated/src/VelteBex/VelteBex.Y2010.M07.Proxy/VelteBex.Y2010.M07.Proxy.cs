@@ -59,6 +59,18 @@ namespace Robotics.Proxy
         }
     }
     /// <summary>
+    /// VelteBex Main Operations Port
+    /// </summary>
+    [ServicePort]
+    public class VelteBexOperations : PortSet<
+            DsspDefaultLookup,
+            DsspDefaultDrop,
+            Get,
+            Microsoft.Dss.Core.DsspHttp.HttpGet,
+            SetReportMode, GetReportMode, SetLedMode, GetLedMode, GetReportRate, SetReportRate, SetSampleRate, GetSampleRate, SetUserDeviceName, GetUserDeviceName, SetUserChannelName, GetUserChannelName, SetSensitivity, GetSensitivity>
+    {
+    }
+    /// <summary>
     /// VelteBex  CombinedOperationsPort
     /// </summary>
     public class CombinedOperationsPort : DssCombinedOperationsPort
