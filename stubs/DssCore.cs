@@ -43,7 +43,7 @@ namespace Microsoft.Dss.Core
 
         /// <summary>
         /// Links the operations ports to the service at the address: a request posted on them goes into the
-        /// service's operation of the same name, and its answer comes back, each carried across as XML.
+        /// service's operation of the same name, and its answer comes back as it is posted, each carried across as XML.
         /// </summary>
         public void Link(string service)
         {
@@ -72,9 +72,11 @@ namespace Microsoft.Dss.Core
             }
             DsspOperation sent = (DsspOperation)Activator.CreateInstance(operationType);
             sent.UntypedBody = Carry(request.UntypedBody, sent.UntypedBody.GetType(), contract);
+            foreach (Port port in sent.UntypedResponsePort.Ports)
+            {
+                port.Receiver = answer => request.UntypedResponsePort.PostUnknownType(Carry(answer, request.UntypedResponsePort.ItemTypeNamed(answer.GetType().Name), contract));
+            }
             target.PostUnknownType(sent);
-            object answer = sent.UntypedResponsePort.Test();
-            request.UntypedResponsePort.PostUnknownType(Carry(answer, request.UntypedResponsePort.ItemTypeNamed(answer.GetType().Name), contract));
         }
 
         private static object Carry(object value, Type type, string contract)

@@ -4,6 +4,7 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
     using System;
     using System.Collections.Generic;
     using System.Reflection;
+    using System.Threading;
     using Microsoft.Ccr.Core;
     using Microsoft.Dss.Core.Attributes;
     using Microsoft.Dss.ServiceModel.Dssp;
@@ -34,13 +35,18 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
 
         internal ServiceInfoType ServiceInfo;
 
+        /// <summary>
+        /// Lets an exclusive handler run alone, and concurrent handlers beside each other.
+        /// </summary>
+        private readonly ReaderWriterLockSlim _interleave = new ReaderWriterLockSlim();
+
         protected DsspServiceBase(DsspServiceCreationPort creationPort)
         {
         }
 
         /// <summary>
-        /// Binds each [ServiceHandler] method to the port of its parameter's type in the [ServicePort] field,
-        /// answers Lookup and Drop, and enters the service in the directory under its address.
+        /// Binds each [ServiceHandler] method to the port of its parameter's type in the [ServicePort] field, to run as its
+        /// behavior says, answers Lookup and Drop, and enters the service in the directory under its address.
         /// </summary>
         protected internal virtual void Start()
         {
@@ -55,7 +61,21 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
             {
                 if (handler.IsDefined(typeof(ServiceHandlerAttribute)))
                 {
-                    mainPort.PortFor(handler.GetParameters()[0].ParameterType).Receiver = operation => handler.Invoke(this, new[] { operation });
+                    bool exclusive = handler.GetCustomAttribute<ServiceHandlerAttribute>().Behavior == ServiceHandlerBehavior.Exclusive;
+                    Action enter = exclusive ? _interleave.EnterWriteLock : _interleave.EnterReadLock;
+                    Action exit = exclusive ? _interleave.ExitWriteLock : _interleave.ExitReadLock;
+                    mainPort.PortFor(handler.GetParameters()[0].ParameterType).Receiver = operation =>
+                    {
+                        enter();
+                        try
+                        {
+                            handler.Invoke(this, new[] { operation });
+                        }
+                        finally
+                        {
+                            exit();
+                        }
+                    };
                 }
             }
             mainPort.PortFor(typeof(DsspDefaultLookup)).Receiver = operation => ((DsspDefaultLookup)operation).ResponsePort.Post(ServiceInfo);

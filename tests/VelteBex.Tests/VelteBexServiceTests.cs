@@ -2,6 +2,8 @@ namespace VelteBex.Tests
 {
     using System;
     using System.IO;
+    using System.Linq;
+    using System.Threading.Tasks;
     using System.Xml.Serialization;
     using Microsoft.Dss.Core.DsspHttp;
     using Microsoft.Dss.ServiceModel.Dssp;
@@ -58,6 +60,21 @@ namespace VelteBex.Tests
             Assert.Equal("desk", first.UserDeviceName);
             Assert.Equal(600, second.Illuminance);
             Assert.Equal(2, second.FrameNumber);
+        }
+
+        [Fact]
+        public void GetsAtTheSameTimeEachAnswerTheirOwnReading()
+        {
+            VelteBexState[] answers = new VelteBexState[2000];
+            Task.WaitAll(Enumerable.Range(0, 4).Select(reader => Task.Factory.StartNew(() =>
+            {
+                for (int i = reader; i < answers.Length; i += 4)
+                {
+                    answers[i] = Answer<VelteBexState>(new Get());
+                }
+            }, TaskCreationOptions.LongRunning)).ToArray());
+
+            Assert.Equal(Enumerable.Range(1, answers.Length), answers.Select(answer => (int)answer.FrameNumber).OrderBy(frame => frame));
         }
 
         [Fact]

@@ -31,14 +31,14 @@ namespace Robotics
             base.Start();
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public void GetHandler(Get get)
         {
             ReadSensor();
             get.ResponsePort.Post(_state);
         }
 
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public void HttpGetHandler(HttpGet httpGet)
         {
             ReadSensor();

@@ -110,7 +110,7 @@ namespace Robotics
 
     [Description("Get the LED mode of the device")]
     [DisplayName("GetLedMode")]
-    public class GetLedMode : Update<GetLedModeQuery, PortSet<GetLedModeResponse, Fault>>
+    public class GetLedMode : Query<GetLedModeQuery, PortSet<GetLedModeResponse, Fault>>
     {
     }
 

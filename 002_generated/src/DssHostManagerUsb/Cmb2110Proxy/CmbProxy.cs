@@ -15,7 +15,7 @@ namespace Robotics.Proxy {
 
 	[Description("Get the LED mode of the device"), XmlType(IncludeInSchema = false), DisplayName("GetLedMode")]
 	public class GetLedMode : 
-		Update<GetLedModeQuery, PortSet<GetLedModeResponse, Fault>> {
+		Query<GetLedModeQuery, PortSet<GetLedModeResponse, Fault>> {
 		public GetLedMode() : base() { }
 		public GetLedMode(GetLedModeQuery body) : base(body) { }
 		public GetLedMode(GetLedModeQuery body, PortSet<GetLedModeResponse, Fault> responsePort) : base(body, responsePort) { }
