@@ -105,8 +105,8 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_Sensitivity = (Int32)reader.ReadInt32();
-			_VolatileMem = (Boolean)reader.ReadBoolean();
+			_Sensitivity = reader.ReadInt32();
+			_VolatileMem = reader.ReadBoolean();
 			return this;
 		}
 	}
@@ -182,7 +182,7 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_VolatileMem = (Boolean)reader.ReadBoolean();
+			_VolatileMem = reader.ReadBoolean();
 			return this;
 		}
 	}
@@ -258,7 +258,7 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_Sensitivity = (Int32)reader.ReadInt32();
+			_Sensitivity = reader.ReadInt32();
 			return this;
 		}
 	}
@@ -349,8 +349,8 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_Address = (Byte)reader.ReadByte();
-			_Value = (Byte)reader.ReadByte();
+			_Address = reader.ReadByte();
+			_Value = reader.ReadByte();
 			return this;
 		}
 	}
@@ -426,7 +426,7 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_Address = (Byte)reader.ReadByte();
+			_Address = reader.ReadByte();
 			return this;
 		}
 	}
@@ -502,7 +502,7 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_Value = (Byte)reader.ReadByte();
+			_Value = reader.ReadByte();
 			return this;
 		}
 	}
@@ -593,8 +593,8 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_SensorStatus = (Int32)reader.ReadInt32();
-			_VolatileMem = (Boolean)reader.ReadBoolean();
+			_SensorStatus = reader.ReadInt32();
+			_VolatileMem = reader.ReadBoolean();
 			return this;
 		}
 	}
@@ -670,7 +670,7 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_VolatileMem = (Boolean)reader.ReadBoolean();
+			_VolatileMem = reader.ReadBoolean();
 			return this;
 		}
 	}
@@ -746,7 +746,7 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_SensorStatus = (Int32)reader.ReadInt32();
+			_SensorStatus = reader.ReadInt32();
 			return this;
 		}
 	}
@@ -893,8 +893,8 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_ReadMode = (Int32)reader.ReadInt32();
-			_VolatileMem = (Boolean)reader.ReadBoolean();
+			_ReadMode = reader.ReadInt32();
+			_VolatileMem = reader.ReadBoolean();
 			return this;
 		}
 	}
@@ -970,7 +970,7 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_VolatileMem = (Boolean)reader.ReadBoolean();
+			_VolatileMem = reader.ReadBoolean();
 			return this;
 		}
 	}
@@ -1046,7 +1046,7 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_ReadMode = (Int32)reader.ReadInt32();
+			_ReadMode = reader.ReadInt32();
 			return this;
 		}
 	}
@@ -1137,8 +1137,8 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_OTPUserRegister = (Int32)reader.ReadInt32();
-			_VolatileMem = (Boolean)reader.ReadBoolean();
+			_OTPUserRegister = reader.ReadInt32();
+			_VolatileMem = reader.ReadBoolean();
 			return this;
 		}
 	}
@@ -1214,7 +1214,7 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_VolatileMem = (Boolean)reader.ReadBoolean();
+			_VolatileMem = reader.ReadBoolean();
 			return this;
 		}
 	}
@@ -1290,7 +1290,7 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_OTPUserRegister = (Int32)reader.ReadInt32();
+			_OTPUserRegister = reader.ReadInt32();
 			return this;
 		}
 	}
@@ -1381,8 +1381,8 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_OTPFactoryRegister = (Int32)reader.ReadInt32();
-			_VolatileMem = (Boolean)reader.ReadBoolean();
+			_OTPFactoryRegister = reader.ReadInt32();
+			_VolatileMem = reader.ReadBoolean();
 			return this;
 		}
 	}
@@ -1458,7 +1458,7 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_VolatileMem = (Boolean)reader.ReadBoolean();
+			_VolatileMem = reader.ReadBoolean();
 			return this;
 		}
 	}
@@ -1534,7 +1534,7 @@ namespace Robotics.Proxy
 		/// <param name="reader">binary reader to deserialize from</param>
 		public virtual object Deserialize(System.IO.BinaryReader reader)
 		{
-			_OTPFactoryRegister = (Int32)reader.ReadInt32();
+			_OTPFactoryRegister = reader.ReadInt32();
 			return this;
 		}
 	}

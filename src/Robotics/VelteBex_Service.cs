@@ -685,15 +685,15 @@ namespace Robotics
     {
 
         [DataMember]
-        public float FrameNumber { get { float s = this.frameNumber; return s; } set { this.frameNumber = value; } }
+        public float FrameNumber { get { return this.frameNumber; } set { this.frameNumber = value; } }
         [DataMember]
-        public int Illuminance { get { int s = this.illuminance; return s; } set { this.illuminance = value; } }
+        public int Illuminance { get { return this.illuminance; } set { this.illuminance = value; } }
 
         public string devicePath_ = "";
         public string userDeviceName = "";
 
         [DataMember]
-        public string UserDeviceName { get { string s = this.userDeviceName; return s; } set { this.userDeviceName = value; } }
+        public string UserDeviceName { get { return this.userDeviceName; } set { this.userDeviceName = value; } }
 
         public float frameNumber;
         public int illuminance;
