@@ -11,8 +11,6 @@ using System.ComponentModel.Design.Serialization;
 using System.Dynamic;
 using System.IO;
 using System.Xml.Serialization;
-using d = Robotics;
-using p = Robotics.Proxy;
 
 namespace Robotics.Proxy
 {

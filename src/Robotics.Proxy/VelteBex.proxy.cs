@@ -10,7 +10,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Dynamic;
 using System.Xml.Serialization;
-using d = Robotics;
 using p = Robotics.Proxy;
 
 namespace Robotics.Proxy

@@ -8,9 +8,6 @@ using System.IO;
 using System.Collections.Generic;
 using Microsoft.Dss.Core.DsspHttp;
 using Microsoft.Dss.Core.Transforms;
-using submgr = Microsoft.Dss.Services.SubscriptionManager;
-using drop = Microsoft.Dss.Core.DsspHttp;
-using dssphttp = Microsoft.Dss.Core.DsspHttp;
 
 
 namespace Robotics.Proxy
