@@ -260,9 +260,9 @@ namespace Robotics
 
         }
 
-        public GetUserDeviceNameResponse(string str)
+        public GetUserDeviceNameResponse(string userDeviceName)
         {
-            UserDeviceName = str;
+            UserDeviceName = userDeviceName;
         }
     }
 
@@ -322,9 +322,9 @@ namespace Robotics
 
         }
 
-        public GetUserChannelNameResponse(string str)
+        public GetUserChannelNameResponse(string userChannelName)
         {
-            UserChannelName = str;
+            UserChannelName = userChannelName;
         }
     }
 
